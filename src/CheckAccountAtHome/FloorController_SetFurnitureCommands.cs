@@ -1,4 +1,4 @@
-using Harmony;
+using HarmonyLib;
 using Local.Utility;
 using Manager;
 using System.Collections.Generic;
