@@ -2,7 +2,6 @@ using HarmonyLib;
 using Local.Utility;
 using Manager;
 using System.Collections.Generic;
-using System.Linq;
 
 namespace CheckAccountAtHome {
     [HarmonyPatch(typeof(FloorController), "SetFurnitureCommands")]
